@@ -9,6 +9,7 @@ namespace MelnoRio
         private MenuItem mItem_MainMenu;
         private MenuItem mItem_Send2Friend;
         private MenuItem mItem_Help;
+        private MenuItem mItem_About;
         private PictureBox pictureBox1;
         private Button btn_revert;
         private Button btn_Convert;
@@ -35,6 +36,7 @@ namespace MelnoRio
             this.mItem_Language = new System.Windows.Forms.MenuItem();
             this.mItem_Send2Friend = new System.Windows.Forms.MenuItem();
             this.mItem_Help = new System.Windows.Forms.MenuItem();
+            this.mItem_About = new System.Windows.Forms.MenuItem();
             this.mItem_Exit = new System.Windows.Forms.MenuItem();
             this.pictureBox1 = new System.Windows.Forms.PictureBox();
             this.btn_revert = new System.Windows.Forms.Button();
@@ -52,6 +54,7 @@ namespace MelnoRio
             this.mItem_MainMenu.MenuItems.Add(this.mItem_Language);
             this.mItem_MainMenu.MenuItems.Add(this.mItem_Send2Friend);
             this.mItem_MainMenu.MenuItems.Add(this.mItem_Help);
+            this.mItem_MainMenu.MenuItems.Add(this.mItem_About);
             this.mItem_MainMenu.Text = "Menu";
             // 
             // mItem_Language
@@ -68,6 +71,11 @@ namespace MelnoRio
             // 
             this.mItem_Help.Text = "Help";
             this.mItem_Help.Click += new System.EventHandler(this.mItem_Help_Click);
+            // 
+            // mItem_About
+            // 
+            this.mItem_About.Text = "About";
+            this.mItem_About.Click += new System.EventHandler(this.mItem_About_Click);
             // 
             // mItem_Exit
             // 

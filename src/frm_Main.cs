@@ -466,6 +466,13 @@ namespace MelnoRio
             this.Hide();
         }
 
+        private void mItem_About_Click(object sender, EventArgs e)
+        {
+            frm_AboutUs aboutForm = new frm_AboutUs(new frm_Main());
+            aboutForm.Show();
+            this.Hide();
+        }
+
         private void mItem_Send2Friend_Click(object sender, EventArgs e)
         {
             frm_send2Friend send2FriendForm = new frm_send2Friend(new frm_Main());
@@ -485,6 +492,7 @@ namespace MelnoRio
             btn_Convert.Text = Language.getBtnText_Convert();
             btn_revert.Text = Language.getBtnText_Undo();
             mItem_Help.Text = Language.getMenuText_Help();
+            mItem_About.Text = Language.getMenuText_About();
             mItem_Exit.Text = Language.getMenuText_Exit();
             mItem_Language.Text = Language.getMenuText_Lang();
             mItem_MainMenu.Text = Language.getMenuText_Menu();
