@@ -261,7 +261,7 @@ namespace MelnoRio
                         if (updateContactNo == 0)
                             MessageBox.Show(Language.getMsgText_allNumsUpdated(), Language.getMsgText_MsgBoxTitle(), MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1);
                         else
-                            if (MessageBox.Show(Language.getMsgText_ContactsUpdated(updateContactNo), Language.getMsgText_MsgBoxTitle(), MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1) == DialogResult.OK)
+                            if (MessageBox.Show(Language.getMsgText_ContactsReverted(updateContactNo), Language.getMsgText_MsgBoxTitle(), MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1) == DialogResult.OK)
                             {
                                 updateContactNo = 0;
                             }

@@ -66,9 +66,7 @@ namespace MelnoRio
 
         private void mItem_Exit_Click(object sender, EventArgs e)
         {
-            // Here the exit prompt text and title are fixed in English and do not follow the
-            // language setting.
-            DialogResult dr = MessageBox.Show("Are you sure that you want exit", "Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
+            DialogResult dr = MessageBox.Show(Language.getMsgText_ExitQ(), Language.getMsgText_MsgBoxTitle(), MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
             if (dr == DialogResult.Yes)
                 Application.Exit();
         }
