@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Windows.Forms;
 using Xunit;
 
@@ -115,7 +116,7 @@ namespace MelnoRio.Tests
         [Fact]
         public void Exit_AsksInTheCurrentLanguageOnEveryScreen_NoStays_YesEndsTheProgram()
         {
-            var boxes = new System.Collections.Generic.List<(string Title, string Text)>();
+            var boxes = new List<(string Title, string Text)>();
             bool ended = RunProgram(() =>
             {
                 Language.isArabic = true;
