@@ -167,8 +167,8 @@ namespace MelnoRio
         {
             frm_Main frm = new frm_Main();
             frm.Show();
-            // Hide rather than Close, because Close would raise Closed and exit the application.
-            this.Hide();
+            // Dispose rather than Close, because Close would raise Closed and exit the application.
+            this.Dispose();
         }
 
         private void mItem_Exit_Click(object sender, EventArgs e)
@@ -184,25 +184,25 @@ namespace MelnoRio
         {
             frm_Main frm = new frm_Main();
             frm.Show();
-            this.Hide();
+            this.Dispose();
         }
 
         private void mItem_Help_Click(object sender, EventArgs e)
         {
             // A fresh disclaimer form, not this one, is handed to the help form, so any return
-            // path gets a new instance while this hidden one stays alive.
+            // path gets a new instance in the current language; this one is disposed.
             frm_Help frm = new frm_Help(new frm_Disclaimer());
             frm.Show();
-            this.Hide();
+            this.Dispose();
         }
 
         private void mItem_Send2Friend_Click(object sender, EventArgs e)
         {
-            // Same as help: a new disclaimer instance is passed in and this one is only hidden,
+            // Same as help: a new disclaimer instance is passed in and this one is disposed,
             // never closed.
             frm_send2Friend frm = new frm_send2Friend(new frm_Disclaimer());
             frm.Show();
-            this.Hide();
+            this.Dispose();
         }
 
         private void mItem_Language_Click(object sender, EventArgs e)
@@ -239,7 +239,7 @@ namespace MelnoRio
         private void frm_Disclaimer_Closed(object sender, EventArgs e)
         {
             // Closing this form exits the application, so moving on to another screen must use
-            // Hide, never Close.
+            // Dispose, never Close.
             Application.Exit();
         }
     }

@@ -8,8 +8,10 @@ namespace MelnoRio
         [MTAThread]
         static void Main()
         {
-            // The disclaimer form owns the message loop and is the first screen shown.
-            Application.Run(new frm_Disclaimer());
+            // The disclaimer form is the first screen shown. No form owns the message loop, so each
+            // screen can be disposed when it is left; it runs until a screen calls Application.Exit.
+            new frm_Disclaimer().Show();
+            Application.Run();
         }
     }
 }

@@ -6,10 +6,10 @@ namespace MelnoRio
     public partial class frm_AboutUs : Form
     {
         /// <summary>
-        /// Static, so all About screens share one back target. The one-argument constructor
-        /// overwrites it, and the parameterless constructor leaves it unchanged, possibly null.
+        /// Each About screen keeps its own back target. The one-argument constructor sets it, and
+        /// the parameterless constructor leaves it null.
         /// </summary>
-        private static Form prevFormName;
+        private Form prevFormName;
 
         public frm_AboutUs()
         {
@@ -48,23 +48,23 @@ namespace MelnoRio
         {
             frm_Main frm_Main = new frm_Main();
             frm_Main.Show();
-            this.Hide();
+            this.Dispose();
         }
 
         private void mItem_Help_Click(object sender, EventArgs e)
         {
             // Help and Send to Friend each get a new About instance to go back to, so that screen
-            // reloads its text when it is shown again.
-            frm_Help frm_Help = new frm_Help(new frm_AboutUs());
+            // reloads its text when it is shown again; it goes back where this one would.
+            frm_Help frm_Help = new frm_Help(new frm_AboutUs(prevFormName));
             frm_Help.Show();
-            this.Hide();
+            this.Dispose();
         }
 
         private void mItem_Send2Friend_Click(object sender, EventArgs e)
         {
-            frm_send2Friend frm_send2friend = new frm_send2Friend(new frm_AboutUs());
+            frm_send2Friend frm_send2friend = new frm_send2Friend(new frm_AboutUs(prevFormName));
             frm_send2friend.Show();
-            this.Hide();
+            this.Dispose();
         }
 
         /// <summary>
@@ -73,7 +73,7 @@ namespace MelnoRio
         private void mItem_Back_Click(object sender, EventArgs e)
         {
             prevFormName.Show();
-            this.Hide();
+            this.Dispose();
         }
 
         /// <summary>
@@ -104,7 +104,7 @@ namespace MelnoRio
         }
 
         /// <summary>
-        /// Closing this form closes the whole program, because the other screens are only hidden.
+        /// Closing this form closes the whole program; a screen that is left is disposed instead.
         /// </summary>
         private void frm_AboutUs_Closed(object sender, EventArgs e)
         {

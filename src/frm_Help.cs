@@ -6,10 +6,9 @@ namespace MelnoRio
     public partial class frm_Help : Form
     {
         /// <summary>
-        /// Static, so it is shared by every help screen and survives between instances; the
-        /// parameterless constructor leaves it as it was.
+        /// Each help screen keeps its own back target; the parameterless constructor leaves it null.
         /// </summary>
-        static Form prevFormName = null;
+        Form prevFormName = null;
        
         public frm_Help()
         {
@@ -58,16 +57,16 @@ namespace MelnoRio
         {
             frm_Main frmMain = new frm_Main();
             frmMain.Show();
-            this.Hide();
+            this.Dispose();
         }
 
         private void mItem_Send2Friend_Click(object sender, EventArgs e)
         {
-            // Passes a fresh help screen rather than this one; it shares the same static previous
+            // Passes a fresh help screen rather than this one; it goes back to the same previous
             // form.
-            frm_send2Friend frmSend2Friend = new frm_send2Friend(new frm_Help());
+            frm_send2Friend frmSend2Friend = new frm_send2Friend(new frm_Help(prevFormName));
             frmSend2Friend.Show();
-            this.Hide();
+            this.Dispose();
         }
 
         private void mItem_Back_Click(object sender, EventArgs e)
@@ -75,7 +74,7 @@ namespace MelnoRio
             // Requires that a form was passed to the other constructor earlier; otherwise this is
             // null.
             prevFormName.Show();
-            this.Hide();
+            this.Dispose();
         }
 
         private void mItem_Language_Click(object sender, EventArgs e)
@@ -98,8 +97,8 @@ namespace MelnoRio
         }
 
         /// <summary>
-        /// Closing this screen ends the whole program, because the other screens are only hidden,
-        /// never closed.
+        /// Closing this screen ends the whole program; a screen that is left is disposed, never
+        /// closed.
         /// </summary>
         private void frm_Help_Closed(object sender, EventArgs e)
         {

@@ -85,66 +85,84 @@ namespace MelnoRio
                         {
                             if (i == 0) progressBar1.Value += 1;
                             contacttoCreate = contacts[i];
-                            // FileAs is rewritten to "Last, First" on every save, whether or not a
-                            // number changed.
-                            contacttoCreate.FileAs = contacttoCreate.LastName + ", " + contacttoCreate.FirstName;
+                            // FileAs is rewritten to "Last, First" only when this number was
+                            // converted, so a contact that keeps its numbers keeps its own FileAs.
+                            int updated = updateContactNo;
                             contacttoCreate.AssistantTelephoneNumber = GetModifiedPhoneNumber(contacts[i].AssistantTelephoneNumber, true);
+                            if (updateContactNo > updated)
+                                contacttoCreate.FileAs = contacttoCreate.LastName + ", " + contacttoCreate.FirstName;
                             contacttoCreate.Update();
                         }
                         for (int i = 0; i < contacts.Count; i++)
                         {
                             contacttoCreate = contacts[i];
-                            contacttoCreate.FileAs = contacttoCreate.LastName + ", " + contacttoCreate.FirstName;
+                            int updated = updateContactNo;
                             contacttoCreate.Business2TelephoneNumber = GetModifiedPhoneNumber(contacts[i].Business2TelephoneNumber, true);
+                            if (updateContactNo > updated)
+                                contacttoCreate.FileAs = contacttoCreate.LastName + ", " + contacttoCreate.FirstName;
                             contacttoCreate.Update();
                         }
                         for (int i = 0; i < contacts.Count; i++)
                         {
                             contacttoCreate = contacts[i];
-                            contacttoCreate.FileAs = contacttoCreate.LastName + ", " + contacttoCreate.FirstName;
+                            int updated = updateContactNo;
                             contacttoCreate.BusinessTelephoneNumber = GetModifiedPhoneNumber(contacts[i].BusinessTelephoneNumber, true);
+                            if (updateContactNo > updated)
+                                contacttoCreate.FileAs = contacttoCreate.LastName + ", " + contacttoCreate.FirstName;
                             contacttoCreate.Update();
                         }
                         for (int i = 0; i < contacts.Count; i++)
                         {
                             contacttoCreate = contacts[i];
-                            contacttoCreate.FileAs = contacttoCreate.LastName + ", " + contacttoCreate.FirstName;
+                            int updated = updateContactNo;
                             contacttoCreate.CompanyTelephoneNumber = GetModifiedPhoneNumber(contacts[i].CompanyTelephoneNumber, true);
+                            if (updateContactNo > updated)
+                                contacttoCreate.FileAs = contacttoCreate.LastName + ", " + contacttoCreate.FirstName;
                             contacttoCreate.Update();
                         }
                         for (int i = 0; i < contacts.Count; i++)
                         {
                             contacttoCreate = contacts[i];
-                            contacttoCreate.FileAs = contacttoCreate.LastName + ", " + contacttoCreate.FirstName;
+                            int updated = updateContactNo;
                             contacttoCreate.Home2TelephoneNumber = GetModifiedPhoneNumber(contacts[i].Home2TelephoneNumber, true);
+                            if (updateContactNo > updated)
+                                contacttoCreate.FileAs = contacttoCreate.LastName + ", " + contacttoCreate.FirstName;
                             contacttoCreate.Update();
                         }
                         for (int i = 0; i < contacts.Count; i++)
                         {
                             contacttoCreate = contacts[i];
-                            contacttoCreate.FileAs = contacttoCreate.LastName + ", " + contacttoCreate.FirstName;
+                            int updated = updateContactNo;
                             contacttoCreate.HomeTelephoneNumber = GetModifiedPhoneNumber(contacts[i].HomeTelephoneNumber, true);
+                            if (updateContactNo > updated)
+                                contacttoCreate.FileAs = contacttoCreate.LastName + ", " + contacttoCreate.FirstName;
                             contacttoCreate.Update();
                         }
                         for (int i = 0; i < contacts.Count; i++)
                         {
                             contacttoCreate = contacts[i];
-                            contacttoCreate.FileAs = contacttoCreate.LastName + ", " + contacttoCreate.FirstName;
+                            int updated = updateContactNo;
                             contacttoCreate.BusinessFaxNumber = GetModifiedPhoneNumber(contacts[i].BusinessFaxNumber, true);
+                            if (updateContactNo > updated)
+                                contacttoCreate.FileAs = contacttoCreate.LastName + ", " + contacttoCreate.FirstName;
                             contacttoCreate.Update();
                         }
                         for (int i = 0; i < contacts.Count; i++)
                         {
                             contacttoCreate = contacts[i];
-                            contacttoCreate.FileAs = contacttoCreate.LastName + ", " + contacttoCreate.FirstName;
+                            int updated = updateContactNo;
                             contacttoCreate.HomeFaxNumber = GetModifiedPhoneNumber(contacts[i].HomeFaxNumber, true);
+                            if (updateContactNo > updated)
+                                contacttoCreate.FileAs = contacttoCreate.LastName + ", " + contacttoCreate.FirstName;
                             contacttoCreate.Update();
                         }
                         for (int i = 0; i < contacts.Count; i++)
                         {
                             contacttoCreate = contacts[i];
-                            contacttoCreate.FileAs = contacttoCreate.LastName + ", " + contacttoCreate.FirstName;
+                            int updated = updateContactNo;
                             contacttoCreate.MobileTelephoneNumber = GetModifiedPhoneNumber(contacts[i].MobileTelephoneNumber, true);
+                            if (updateContactNo > updated)
+                                contacttoCreate.FileAs = contacttoCreate.LastName + ", " + contacttoCreate.FirstName;
                             contacttoCreate.Update();
                             if (i > 0) progressBar1.Value += 1;
                         }
@@ -156,8 +174,6 @@ namespace MelnoRio
                         else
                             if (MessageBox.Show(Language.getMsgText_ContactsUpdated(updateContactNo), Language.getMsgText_MsgBoxTitle(), MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1) == DialogResult.OK)
                             {
-                                // The counter is cleared only on this branch, so the next run
-                                // starts its count from zero.
                                 updateContactNo = 0;
                             }
                     }
@@ -168,9 +184,10 @@ namespace MelnoRio
                 }
                 finally
                 {
-                    // Resetting in finally leaves the bar empty and hidden for the next run even
-                    // after an error.
+                    // Resetting in finally leaves the bar empty and hidden, and the counter at
+                    // zero, for the next run even after an error.
                     progressBar1.Value = 0;
+                    updateContactNo = 0;
                     progressBar1.Hide();
                 }
             }
@@ -196,64 +213,82 @@ namespace MelnoRio
                         {
                             if (i == 0) progressBar1.Value += 1;
                             contacttoCreate = contacts[i];
-                            contacttoCreate.FileAs = contacttoCreate.LastName + ", " + contacttoCreate.FirstName;
+                            int updated = updateContactNo;
                             contacttoCreate.AssistantTelephoneNumber = GetModifiedPhoneNumber(contacts[i].AssistantTelephoneNumber, false);
+                            if (updateContactNo > updated)
+                                contacttoCreate.FileAs = contacttoCreate.LastName + ", " + contacttoCreate.FirstName;
                             contacttoCreate.Update();
                         }
                         for (int i = 0; i < contacts.Count; i++)
                         {
                             contacttoCreate = contacts[i];
-                            contacttoCreate.FileAs = contacttoCreate.LastName + ", " + contacttoCreate.FirstName;
+                            int updated = updateContactNo;
                             contacttoCreate.Business2TelephoneNumber = GetModifiedPhoneNumber(contacts[i].Business2TelephoneNumber, false);
+                            if (updateContactNo > updated)
+                                contacttoCreate.FileAs = contacttoCreate.LastName + ", " + contacttoCreate.FirstName;
                             contacttoCreate.Update();
                         }
                         for (int i = 0; i < contacts.Count; i++)
                         {
                             contacttoCreate = contacts[i];
-                            contacttoCreate.FileAs = contacttoCreate.LastName + ", " + contacttoCreate.FirstName;
+                            int updated = updateContactNo;
                             contacttoCreate.BusinessTelephoneNumber = GetModifiedPhoneNumber(contacts[i].BusinessTelephoneNumber, false);
+                            if (updateContactNo > updated)
+                                contacttoCreate.FileAs = contacttoCreate.LastName + ", " + contacttoCreate.FirstName;
                             contacttoCreate.Update();
                         }
                         for (int i = 0; i < contacts.Count; i++)
                         {
                             contacttoCreate = contacts[i];
-                            contacttoCreate.FileAs = contacttoCreate.LastName + ", " + contacttoCreate.FirstName;
+                            int updated = updateContactNo;
                             contacttoCreate.CompanyTelephoneNumber = GetModifiedPhoneNumber(contacts[i].CompanyTelephoneNumber, false);
+                            if (updateContactNo > updated)
+                                contacttoCreate.FileAs = contacttoCreate.LastName + ", " + contacttoCreate.FirstName;
                             contacttoCreate.Update();
                         }
                         for (int i = 0; i < contacts.Count; i++)
                         {
                             contacttoCreate = contacts[i];
-                            contacttoCreate.FileAs = contacttoCreate.LastName + ", " + contacttoCreate.FirstName;
+                            int updated = updateContactNo;
                             contacttoCreate.Home2TelephoneNumber = GetModifiedPhoneNumber(contacts[i].Home2TelephoneNumber, false);
+                            if (updateContactNo > updated)
+                                contacttoCreate.FileAs = contacttoCreate.LastName + ", " + contacttoCreate.FirstName;
                             contacttoCreate.Update();
                         }
                         for (int i = 0; i < contacts.Count; i++)
                         {
                             contacttoCreate = contacts[i];
-                            contacttoCreate.FileAs = contacttoCreate.LastName + ", " + contacttoCreate.FirstName;
+                            int updated = updateContactNo;
                             contacttoCreate.HomeTelephoneNumber = GetModifiedPhoneNumber(contacts[i].HomeTelephoneNumber, false);
+                            if (updateContactNo > updated)
+                                contacttoCreate.FileAs = contacttoCreate.LastName + ", " + contacttoCreate.FirstName;
                             contacttoCreate.Update();
                         }
                         for (int i = 0; i < contacts.Count; i++)
                         {
                             contacttoCreate = contacts[i];
-                            contacttoCreate.FileAs = contacttoCreate.LastName + ", " + contacttoCreate.FirstName;
+                            int updated = updateContactNo;
                             contacttoCreate.BusinessFaxNumber = GetModifiedPhoneNumber(contacts[i].BusinessFaxNumber, false);
+                            if (updateContactNo > updated)
+                                contacttoCreate.FileAs = contacttoCreate.LastName + ", " + contacttoCreate.FirstName;
                             contacttoCreate.Update();
                         }
                         for (int i = 0; i < contacts.Count; i++)
                         {
                             contacttoCreate = contacts[i];
-                            contacttoCreate.FileAs = contacttoCreate.LastName + ", " + contacttoCreate.FirstName;
+                            int updated = updateContactNo;
                             contacttoCreate.HomeFaxNumber = GetModifiedPhoneNumber(contacts[i].HomeFaxNumber, false);
+                            if (updateContactNo > updated)
+                                contacttoCreate.FileAs = contacttoCreate.LastName + ", " + contacttoCreate.FirstName;
                             contacttoCreate.Update();
                         }
                         for (int i = 0; i < contacts.Count; i++)
                         {
                             contacttoCreate = contacts[i];
-                            contacttoCreate.FileAs = contacttoCreate.LastName + ", " + contacttoCreate.FirstName;
+                            int updated = updateContactNo;
                             contacttoCreate.MobileTelephoneNumber = GetModifiedPhoneNumber(contacts[i].MobileTelephoneNumber, false);
+                            if (updateContactNo > updated)
+                                contacttoCreate.FileAs = contacttoCreate.LastName + ", " + contacttoCreate.FirstName;
                             contacttoCreate.Update();
                             if (i > 0) progressBar1.Value += 1;
                         }
@@ -274,6 +309,7 @@ namespace MelnoRio
                 finally
                 {
                     progressBar1.Value = 0;
+                    updateContactNo = 0;
                     progressBar1.Hide();
                 }
             }
@@ -459,25 +495,25 @@ namespace MelnoRio
 
         private void mItem_Help_Click(object sender, EventArgs e)
         {
-            // The help form receives a new main form instance, not this one. This instance is only
-            // hidden, not closed.
+            // The help form receives a new main form instance, not this one, so it reloads its
+            // language; this instance is disposed, not closed.
             frm_Help helpForm = new frm_Help(new frm_Main());
             helpForm.Show();
-            this.Hide();
+            this.Dispose();
         }
 
         private void mItem_About_Click(object sender, EventArgs e)
         {
             frm_AboutUs aboutForm = new frm_AboutUs(new frm_Main());
             aboutForm.Show();
-            this.Hide();
+            this.Dispose();
         }
 
         private void mItem_Send2Friend_Click(object sender, EventArgs e)
         {
             frm_send2Friend send2FriendForm = new frm_send2Friend(new frm_Main());
             send2FriendForm.Show();
-            this.Hide();
+            this.Dispose();
         }
 
         private void mItem_Language_Click(object sender, EventArgs e)
@@ -500,7 +536,7 @@ namespace MelnoRio
         }
 
         /// <summary>
-        /// The main form is not the one passed to Application.Run, so closing it must end the
+        /// The message loop does not end with any one form, so closing this one must end the
         /// application explicitly.
         /// </summary>
         private void frm_Main_Closed(object sender, EventArgs e)

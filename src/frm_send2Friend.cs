@@ -7,12 +7,10 @@ namespace MelnoRio
     public partial class frm_send2Friend : Form
     {
         /// <summary>
-        /// Static, so every instance of this form shares one back target. Each time the
-        /// one-argument constructor runs, it replaces the target for all instances. The
-        /// parameterless constructor leaves it as it was, which stays null if that constructor runs
-        /// first.
+        /// Each instance of this form keeps its own back target, set by the one-argument
+        /// constructor. The parameterless constructor leaves it null.
         /// </summary>
-        private static Form prevFormName;
+        private Form prevFormName;
 
         public frm_send2Friend()
         {
@@ -75,24 +73,25 @@ namespace MelnoRio
         {
             frm_Main frm_Main = new frm_Main();
             frm_Main.Show();
-            this.Hide();
+            this.Dispose();
         }
 
         private void mItem_Help_Click(object sender, EventArgs e)
         {
             // Help gets a new, unloaded instance of this form as its back target, not this one, so
-            // anything typed here is not kept when the user comes back.
-            frm_Help frm_Help = new frm_Help(new frm_send2Friend());
+            // anything typed here is not kept when the user comes back; it goes back where this
+            // one would.
+            frm_Help frm_Help = new frm_Help(new frm_send2Friend(prevFormName));
             frm_Help.Show();
-            this.Hide();
+            this.Dispose();
         }
 
         private void mItem_Back_Click(object sender, EventArgs e)
         {
-            // Throws if this form was only ever built with the parameterless constructor, because
+            // Throws if this form was built with the parameterless constructor, because
             // prevFormName is still null.
             prevFormName.Show();
-            this.Hide();
+            this.Dispose();
         }
 
         private void mItem_Language_Click(object sender, EventArgs e)
@@ -119,7 +118,7 @@ namespace MelnoRio
         }
 
         /// <summary>
-        /// Closing any form closes the whole program, because every screen stays open but hidden.
+        /// Closing any form closes the whole program; a screen that is left is disposed instead.
         /// </summary>
         private void frm_send2Friend_Closed(object sender, EventArgs e)
         {

@@ -14,6 +14,7 @@ namespace MelnoRio.Tests
             "<Contact><FirstName>Ali</FirstName><LastName>Hassan</LastName><MobileTelephoneNumber>012 123 4567</MobileTelephoneNumber><HomeTelephoneNumber>0223456789</HomeTelephoneNumber></Contact>" +
             "<Contact><FirstName>Mona</FirstName><LastName>Said</LastName><MobileTelephoneNumber>+2010-765-4321</MobileTelephoneNumber><BusinessTelephoneNumber>00201511112222</BusinessTelephoneNumber></Contact>" +
             "<Contact><FirstName>Omar</FirstName><LastName>Farouk</LastName><Home2TelephoneNumber>(014) 555.1234</Home2TelephoneNumber></Contact>" +
+            "<Contact><FileAs>Acme Ltd</FileAs><CompanyTelephoneNumber>0223456789</CompanyTelephoneNumber></Contact>" +
             "</Contacts>";
 
         private string Stored(int contact, string property)
@@ -39,6 +40,7 @@ namespace MelnoRio.Tests
             Assert.Equal(("01221234567", "0223456789", "Hassan, Ali"), (Stored(0, "MobileTelephoneNumber"), Stored(0, "HomeTelephoneNumber"), Stored(0, "FileAs")));
             Assert.Equal(("+201007654321", "00201011112222"), (Stored(1, "MobileTelephoneNumber"), Stored(1, "BusinessTelephoneNumber")));
             Assert.Equal("01145551234", Stored(2, "Home2TelephoneNumber"));
+            Assert.Equal("Acme Ltd", Stored(3, "FileAs"));
 
             Assert.Equal("All Contacts are already updated.", Press(Shown(new frm_Main()), "btn_Convert", DialogResult.OK, DialogResult.OK)[1]);
         }
@@ -53,6 +55,7 @@ namespace MelnoRio.Tests
             Assert.Equal("4 contacts restored successfully.", Press(main, "btn_revert", DialogResult.OK, DialogResult.OK)[1]);
             Assert.Equal(("0121234567", "+20107654321"), (Stored(0, "MobileTelephoneNumber"), Stored(1, "MobileTelephoneNumber")));
             Assert.Equal(("00201511112222", "0145551234"), (Stored(1, "BusinessTelephoneNumber"), Stored(2, "Home2TelephoneNumber")));
+            Assert.Equal("Acme Ltd", Stored(3, "FileAs"));
 
             Language.isArabic = true;
             Press(main, "btn_Convert", DialogResult.OK, DialogResult.OK);

@@ -81,15 +81,33 @@ namespace MelnoRio.Tests
                 frm_Help help = Showing<frm_Help>();
                 Assert.StartsWith("Convert: update your phone book contacts", Field<Label>(help, "label1").Text);
                 Assert.False(from.Visible);
+                Assert.True(from.IsDisposed);
                 Click(help, "mItem_Back");
                 Assert.False(help.Visible);
+                Assert.True(help.IsDisposed);
                 Assert.IsType(from.GetType(), Showing<Form>());
             }
 
-            Click(Shown(new frm_Help(new frm_Main())), "mItem_MainFrm");
+            frm_Help left = Shown(new frm_Help(new frm_Main()));
+            Click(left, "mItem_MainFrm");
             Assert.IsType<frm_Main>(Showing<Form>());
+            Assert.True(left.IsDisposed);
             Click(Shown(new frm_Help(new frm_Main())), "mItem_Send2Friend");
             Assert.IsType<frm_send2Friend>(Showing<Form>());
+        }
+
+        [Fact]
+        public void Back_ThroughHelpAndSendOpenedFromEachOther_ReturnsTheWayItCame()
+        {
+            Click(Shown(new frm_Main()), "mItem_Send2Friend");
+            Click(Showing<frm_send2Friend>(), "mItem_Help");
+            Click(Showing<frm_Help>(), "mItem_Send2Friend");
+            foreach (Type back in new[] { typeof(frm_Help), typeof(frm_send2Friend), typeof(frm_Main) })
+            {
+                Click(Showing<Form>(), "mItem_Back");
+                Assert.IsType(back, Showing<Form>());
+            }
+            Assert.Single(Application.OpenForms);
         }
 
         [Fact]
@@ -106,10 +124,13 @@ namespace MelnoRio.Tests
             Assert.IsType<frm_Main>(Showing<Form>());
 
             Language.isArabic = false;
-            Click(Shown(new frm_AboutUs(new frm_Main())), "mItem_Help");
-            Assert.IsType<frm_Help>(Showing<Form>());
-            Click(Shown(new frm_AboutUs(new frm_Main())), "mItem_Send2Friend");
-            Assert.IsType<frm_send2Friend>(Showing<Form>());
+            foreach ((string item, Type opens) in new[] { ("mItem_Help", typeof(frm_Help)), ("mItem_Send2Friend", typeof(frm_send2Friend)), ("mItem_MainFrm", typeof(frm_Main)) })
+            {
+                about = Shown(new frm_AboutUs(new frm_Main()));
+                Click(about, item);
+                Assert.IsType(opens, Showing<Form>());
+                Assert.True(about.IsDisposed);
+            }
             Assert.StartsWith("MelnoRio Application 1.01", Field<Label>(Shown(new frm_AboutUs(new frm_Main())), "label1").Text);
         }
 
