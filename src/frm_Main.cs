@@ -85,84 +85,55 @@ namespace MelnoRio
                         {
                             if (i == 0) progressBar1.Value += 1;
                             contacttoCreate = contacts[i];
-                            // FileAs is rewritten to "Last, First" only when this number was
-                            // converted, so a contact that keeps its numbers keeps its own FileAs.
-                            int updated = updateContactNo;
-                            contacttoCreate.AssistantTelephoneNumber = GetModifiedPhoneNumber(contacts[i].AssistantTelephoneNumber, true);
-                            if (updateContactNo > updated)
-                                contacttoCreate.FileAs = contacttoCreate.LastName + ", " + contacttoCreate.FirstName;
+                            contacttoCreate.AssistantTelephoneNumber = GetModifiedPhoneNumber(contacttoCreate, contacts[i].AssistantTelephoneNumber, true);
                             contacttoCreate.Update();
                         }
                         for (int i = 0; i < contacts.Count; i++)
                         {
                             contacttoCreate = contacts[i];
-                            int updated = updateContactNo;
-                            contacttoCreate.Business2TelephoneNumber = GetModifiedPhoneNumber(contacts[i].Business2TelephoneNumber, true);
-                            if (updateContactNo > updated)
-                                contacttoCreate.FileAs = contacttoCreate.LastName + ", " + contacttoCreate.FirstName;
+                            contacttoCreate.Business2TelephoneNumber = GetModifiedPhoneNumber(contacttoCreate, contacts[i].Business2TelephoneNumber, true);
                             contacttoCreate.Update();
                         }
                         for (int i = 0; i < contacts.Count; i++)
                         {
                             contacttoCreate = contacts[i];
-                            int updated = updateContactNo;
-                            contacttoCreate.BusinessTelephoneNumber = GetModifiedPhoneNumber(contacts[i].BusinessTelephoneNumber, true);
-                            if (updateContactNo > updated)
-                                contacttoCreate.FileAs = contacttoCreate.LastName + ", " + contacttoCreate.FirstName;
+                            contacttoCreate.BusinessTelephoneNumber = GetModifiedPhoneNumber(contacttoCreate, contacts[i].BusinessTelephoneNumber, true);
                             contacttoCreate.Update();
                         }
                         for (int i = 0; i < contacts.Count; i++)
                         {
                             contacttoCreate = contacts[i];
-                            int updated = updateContactNo;
-                            contacttoCreate.CompanyTelephoneNumber = GetModifiedPhoneNumber(contacts[i].CompanyTelephoneNumber, true);
-                            if (updateContactNo > updated)
-                                contacttoCreate.FileAs = contacttoCreate.LastName + ", " + contacttoCreate.FirstName;
+                            contacttoCreate.CompanyTelephoneNumber = GetModifiedPhoneNumber(contacttoCreate, contacts[i].CompanyTelephoneNumber, true);
                             contacttoCreate.Update();
                         }
                         for (int i = 0; i < contacts.Count; i++)
                         {
                             contacttoCreate = contacts[i];
-                            int updated = updateContactNo;
-                            contacttoCreate.Home2TelephoneNumber = GetModifiedPhoneNumber(contacts[i].Home2TelephoneNumber, true);
-                            if (updateContactNo > updated)
-                                contacttoCreate.FileAs = contacttoCreate.LastName + ", " + contacttoCreate.FirstName;
+                            contacttoCreate.Home2TelephoneNumber = GetModifiedPhoneNumber(contacttoCreate, contacts[i].Home2TelephoneNumber, true);
                             contacttoCreate.Update();
                         }
                         for (int i = 0; i < contacts.Count; i++)
                         {
                             contacttoCreate = contacts[i];
-                            int updated = updateContactNo;
-                            contacttoCreate.HomeTelephoneNumber = GetModifiedPhoneNumber(contacts[i].HomeTelephoneNumber, true);
-                            if (updateContactNo > updated)
-                                contacttoCreate.FileAs = contacttoCreate.LastName + ", " + contacttoCreate.FirstName;
+                            contacttoCreate.HomeTelephoneNumber = GetModifiedPhoneNumber(contacttoCreate, contacts[i].HomeTelephoneNumber, true);
                             contacttoCreate.Update();
                         }
                         for (int i = 0; i < contacts.Count; i++)
                         {
                             contacttoCreate = contacts[i];
-                            int updated = updateContactNo;
-                            contacttoCreate.BusinessFaxNumber = GetModifiedPhoneNumber(contacts[i].BusinessFaxNumber, true);
-                            if (updateContactNo > updated)
-                                contacttoCreate.FileAs = contacttoCreate.LastName + ", " + contacttoCreate.FirstName;
+                            contacttoCreate.BusinessFaxNumber = GetModifiedPhoneNumber(contacttoCreate, contacts[i].BusinessFaxNumber, true);
                             contacttoCreate.Update();
                         }
                         for (int i = 0; i < contacts.Count; i++)
                         {
                             contacttoCreate = contacts[i];
-                            int updated = updateContactNo;
-                            contacttoCreate.HomeFaxNumber = GetModifiedPhoneNumber(contacts[i].HomeFaxNumber, true);
-                            if (updateContactNo > updated)
-                                contacttoCreate.FileAs = contacttoCreate.LastName + ", " + contacttoCreate.FirstName;
+                            contacttoCreate.HomeFaxNumber = GetModifiedPhoneNumber(contacttoCreate, contacts[i].HomeFaxNumber, true);
                             contacttoCreate.Update();
                         }
                         for (int i = 0; i < contacts.Count; i++)
                         {
                             contacttoCreate = contacts[i];
-                            int updated = updateContactNo;
-                            contacttoCreate.MobileTelephoneNumber = GetModifiedPhoneNumber(contacts[i].MobileTelephoneNumber, true);
-                            if (updateContactNo > updated)
-                                contacttoCreate.FileAs = contacttoCreate.LastName + ", " + contacttoCreate.FirstName;
+                            contacttoCreate.MobileTelephoneNumber = GetModifiedPhoneNumber(contacttoCreate, contacts[i].MobileTelephoneNumber, true);
                             contacttoCreate.Update();
                             if (i > 0) progressBar1.Value += 1;
                         }
@@ -213,82 +184,55 @@ namespace MelnoRio
                         {
                             if (i == 0) progressBar1.Value += 1;
                             contacttoCreate = contacts[i];
-                            int updated = updateContactNo;
-                            contacttoCreate.AssistantTelephoneNumber = GetModifiedPhoneNumber(contacts[i].AssistantTelephoneNumber, false);
-                            if (updateContactNo > updated)
-                                contacttoCreate.FileAs = contacttoCreate.LastName + ", " + contacttoCreate.FirstName;
+                            contacttoCreate.AssistantTelephoneNumber = GetModifiedPhoneNumber(contacttoCreate, contacts[i].AssistantTelephoneNumber, false);
                             contacttoCreate.Update();
                         }
                         for (int i = 0; i < contacts.Count; i++)
                         {
                             contacttoCreate = contacts[i];
-                            int updated = updateContactNo;
-                            contacttoCreate.Business2TelephoneNumber = GetModifiedPhoneNumber(contacts[i].Business2TelephoneNumber, false);
-                            if (updateContactNo > updated)
-                                contacttoCreate.FileAs = contacttoCreate.LastName + ", " + contacttoCreate.FirstName;
+                            contacttoCreate.Business2TelephoneNumber = GetModifiedPhoneNumber(contacttoCreate, contacts[i].Business2TelephoneNumber, false);
                             contacttoCreate.Update();
                         }
                         for (int i = 0; i < contacts.Count; i++)
                         {
                             contacttoCreate = contacts[i];
-                            int updated = updateContactNo;
-                            contacttoCreate.BusinessTelephoneNumber = GetModifiedPhoneNumber(contacts[i].BusinessTelephoneNumber, false);
-                            if (updateContactNo > updated)
-                                contacttoCreate.FileAs = contacttoCreate.LastName + ", " + contacttoCreate.FirstName;
+                            contacttoCreate.BusinessTelephoneNumber = GetModifiedPhoneNumber(contacttoCreate, contacts[i].BusinessTelephoneNumber, false);
                             contacttoCreate.Update();
                         }
                         for (int i = 0; i < contacts.Count; i++)
                         {
                             contacttoCreate = contacts[i];
-                            int updated = updateContactNo;
-                            contacttoCreate.CompanyTelephoneNumber = GetModifiedPhoneNumber(contacts[i].CompanyTelephoneNumber, false);
-                            if (updateContactNo > updated)
-                                contacttoCreate.FileAs = contacttoCreate.LastName + ", " + contacttoCreate.FirstName;
+                            contacttoCreate.CompanyTelephoneNumber = GetModifiedPhoneNumber(contacttoCreate, contacts[i].CompanyTelephoneNumber, false);
                             contacttoCreate.Update();
                         }
                         for (int i = 0; i < contacts.Count; i++)
                         {
                             contacttoCreate = contacts[i];
-                            int updated = updateContactNo;
-                            contacttoCreate.Home2TelephoneNumber = GetModifiedPhoneNumber(contacts[i].Home2TelephoneNumber, false);
-                            if (updateContactNo > updated)
-                                contacttoCreate.FileAs = contacttoCreate.LastName + ", " + contacttoCreate.FirstName;
+                            contacttoCreate.Home2TelephoneNumber = GetModifiedPhoneNumber(contacttoCreate, contacts[i].Home2TelephoneNumber, false);
                             contacttoCreate.Update();
                         }
                         for (int i = 0; i < contacts.Count; i++)
                         {
                             contacttoCreate = contacts[i];
-                            int updated = updateContactNo;
-                            contacttoCreate.HomeTelephoneNumber = GetModifiedPhoneNumber(contacts[i].HomeTelephoneNumber, false);
-                            if (updateContactNo > updated)
-                                contacttoCreate.FileAs = contacttoCreate.LastName + ", " + contacttoCreate.FirstName;
+                            contacttoCreate.HomeTelephoneNumber = GetModifiedPhoneNumber(contacttoCreate, contacts[i].HomeTelephoneNumber, false);
                             contacttoCreate.Update();
                         }
                         for (int i = 0; i < contacts.Count; i++)
                         {
                             contacttoCreate = contacts[i];
-                            int updated = updateContactNo;
-                            contacttoCreate.BusinessFaxNumber = GetModifiedPhoneNumber(contacts[i].BusinessFaxNumber, false);
-                            if (updateContactNo > updated)
-                                contacttoCreate.FileAs = contacttoCreate.LastName + ", " + contacttoCreate.FirstName;
+                            contacttoCreate.BusinessFaxNumber = GetModifiedPhoneNumber(contacttoCreate, contacts[i].BusinessFaxNumber, false);
                             contacttoCreate.Update();
                         }
                         for (int i = 0; i < contacts.Count; i++)
                         {
                             contacttoCreate = contacts[i];
-                            int updated = updateContactNo;
-                            contacttoCreate.HomeFaxNumber = GetModifiedPhoneNumber(contacts[i].HomeFaxNumber, false);
-                            if (updateContactNo > updated)
-                                contacttoCreate.FileAs = contacttoCreate.LastName + ", " + contacttoCreate.FirstName;
+                            contacttoCreate.HomeFaxNumber = GetModifiedPhoneNumber(contacttoCreate, contacts[i].HomeFaxNumber, false);
                             contacttoCreate.Update();
                         }
                         for (int i = 0; i < contacts.Count; i++)
                         {
                             contacttoCreate = contacts[i];
-                            int updated = updateContactNo;
-                            contacttoCreate.MobileTelephoneNumber = GetModifiedPhoneNumber(contacts[i].MobileTelephoneNumber, false);
-                            if (updateContactNo > updated)
-                                contacttoCreate.FileAs = contacttoCreate.LastName + ", " + contacttoCreate.FirstName;
+                            contacttoCreate.MobileTelephoneNumber = GetModifiedPhoneNumber(contacttoCreate, contacts[i].MobileTelephoneNumber, false);
                             contacttoCreate.Update();
                             if (i > 0) progressBar1.Value += 1;
                         }
@@ -482,6 +426,19 @@ namespace MelnoRio
             if (CanPhoneNumberUpdated(phoneNumber, _isOldToNewConversion, out newPhoneNumber))
                 updateContactNo++;
 
+            return newPhoneNumber;
+        }
+
+        /// <summary>
+        /// Converts one of the contact's numbers. FileAs is rewritten to "Last, First" only when the
+        /// number was converted, so a contact that keeps its numbers keeps its own FileAs.
+        /// </summary>
+        private static string GetModifiedPhoneNumber(Contact contact, string phoneNumber, bool _isOldToNewConversion)
+        {
+            int updated = updateContactNo;
+            string newPhoneNumber = GetModifiedPhoneNumber(phoneNumber, _isOldToNewConversion);
+            if (updateContactNo > updated)
+                contact.FileAs = contact.LastName + ", " + contact.FirstName;
             return newPhoneNumber;
         }
 
